@@ -1,0 +1,2 @@
+<%@ Control Language="C#" Inherits="System.Web.Mvc.ViewUserControl" %>
+<div id="task-alert">No task alerts.</div>
