@@ -28,12 +28,12 @@ namespace TelerikJQueryError.Controllers
             };
 
             // Insertion order is display order: Test 1, then Test 2.
-            var viewModelabv = new Collection<SampleViewModel>();
-            viewModelabv.Add(viewModel1);
-            viewModelabv.Add(viewModel2);
+            var viewModels = new Collection<SampleViewModel>();
+            viewModels.Add(viewModel1);
+            viewModels.Add(viewModel2);
 
             //return the view with its viewmodel
-            return View(viewModelabv);
+            return View(viewModels);
         }
 
         public ActionResult Node2()
