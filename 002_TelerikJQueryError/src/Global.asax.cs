@@ -20,7 +20,7 @@ namespace TelerikJQueryError
 
             // The site map named "Web" is registered and loaded once at startup; navigation
             // depends on this name matching.
-            SiteMapManager.SiteMaps.Register<XmlSiteMap>("Web", sitmap => sitmap.Load());
+            SiteMapManager.SiteMaps.Register<XmlSiteMap>("Web", siteMap => siteMap.Load());
         }
     }
 }
